@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using Melnotro.NetConfiguration.Utils;
+using static Melnotro.NetConfiguration.Utils.Extensions;
 
 namespace Melnotro.NetConfiguration.Classes
 {
