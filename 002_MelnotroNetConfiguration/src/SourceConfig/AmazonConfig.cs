@@ -90,7 +90,8 @@ namespace Melnotro.NetConfiguration.SourceConfig
             // that section.
             using (var amazonEc2Client = AWSClientFactory.CreateAmazonEC2Client(_amazonSection.Value.AccessKey, _amazonSection.Value.SecretKey, amazonRegion))
             {
-                var describeRequest = new DescribeTagsRequest();
+                // AWSSDK v4 leaves request collections null, so Filters is created here.
+                var describeRequest = new DescribeTagsRequest { Filters = new List<Amazon.EC2.Model.Filter>() };
 
                 describeRequest.Filters.Add(new Amazon.EC2.Model.Filter
                 {
@@ -144,15 +145,17 @@ namespace Melnotro.NetConfiguration.SourceConfig
 
         /// <summary>
         /// Returns null when the metadata address refuses the connection, which is the case off
-        /// EC2. Any other WebException also ends in null.
+        /// EC2. Any other WebException also ends in null. The SDK's AWS_EC2_METADATA_SERVICE_ENDPOINT
+        /// environment variable, when set, replaces the metadata address (e.g. a local stand-in).
         /// </summary>
         private string GetInstanceId()
         {
+            string metadataEndpoint = Environment.GetEnvironmentVariable("AWS_EC2_METADATA_SERVICE_ENDPOINT") ?? "http://169.254.169.254";
             using (WebClient wc = new WebClient())
             {
                 try
                 {
-                    return wc.DownloadString("http://169.254.169.254/latest/meta-data/instance-id");
+                    return wc.DownloadString(metadataEndpoint.TrimEnd('/') + "/latest/meta-data/instance-id");
                 }
                 catch (WebException e)
                 {
