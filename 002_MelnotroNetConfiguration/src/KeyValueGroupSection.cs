@@ -24,7 +24,7 @@ namespace Melnotro.NetConfiguration
             {
                 // An empty name with IsDefaultCollection binds the entries straight under the
                 // section element.
-                ConfigurationProperty p = new ConfigurationProperty(null, typeof(KeyValueConfigurationCollection), null, ConfigurationPropertyOptions.IsDefaultCollection);
+                ConfigurationProperty p = new ConfigurationProperty("", typeof(KeyValueConfigurationCollection), null, ConfigurationPropertyOptions.IsDefaultCollection);
                 ConfigurationPropertyCollection temp = new ConfigurationPropertyCollection();
                 temp.Add(p);
                 s_propAppSettings = p;

@@ -14,10 +14,10 @@ namespace Melnotro.DxpAppServer.Shell.App_Start
 		public static void Start()
 		{
 			// For local requests, a physical view file wins when it is newer than the compiled
-			// one.
+			// one. Before the application starts there is no request, and then it does not.
 			var engine = new PrecompiledMvcEngine(typeof(RazorGeneratorMvcStart).Assembly)
 			{
-				UsePhysicalViewsIfNewer = HttpContext.Current.Request.IsLocal
+				UsePhysicalViewsIfNewer = HttpContext.Current?.Request.IsLocal == true
 			};
 
 			// Index 0 lets precompiled views win over every other engine.

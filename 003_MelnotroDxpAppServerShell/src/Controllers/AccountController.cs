@@ -1,4 +1,3 @@
-using System.Web.Helpers;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Melnotro.DxpAppServer.Shell.Classes;

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Melnotro.DxpAppServer.ReportsManagement.WebApiApplication" Language="C#" %>

@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Melnotro.DxpAppServer.Shell.MvcApplication" Language="C#" %>

@@ -1,0 +1,3 @@
+// Shell main script.
+var shell = shell || {};
+shell.main = shell.main || {};
