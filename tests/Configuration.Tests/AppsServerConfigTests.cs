@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using FirebirdSql.Data.FirebirdClient;
 using Melnotro.NetConfiguration.Classes;
@@ -94,7 +95,8 @@ namespace Configuration.Tests
             var installPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             var iniPath = Path.Combine(installPath, "LocalVault.ini");
             File.WriteAllText(iniPath, "[General]\nDataPath=/tmp\n");
-            const string key = @"Software\SOLIDWORKS\SOLIDWORKS PCB Services";
+            // the key IniFileHelpers reads, taken from the library itself
+            var key = @"Software\" + typeof(IniFileHelpers).GetField("MelnotroDxpKey", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             using (var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32))
             {
                 using (var dxp = hklm.CreateSubKey(key))
