@@ -9,15 +9,15 @@ ROOT=$PWD
 export MONO_IOMAP=all
 
 # The apps in the host, "virtual path:folder", comma separated; each path also has a location in
-# host/nginx.conf. Add the next app here, e.g. ,/reportsmanagement:$ROOT/001_MelnotroDxpAppServerReportsManag/src
+# host/nginx.conf.
 APPS="/shell:$ROOT/003_MelnotroDxpAppServerShell/src"
 APPS+=",/reportsmanagement:$ROOT/001_MelnotroDxpAppServerReportsManag/src"
 # A URL of each app that answers once the app has started.
 CHECKS="http://127.0.0.1:8090/shell/Shell/Scripts.shell.js"
 CHECKS+=" http://127.0.0.1:8090/reportsmanagement/api/reports"
 
-[ -f 003_MelnotroDxpAppServerShell/src/bin/Shell.dll ] || dotnet build Melnotro.slnx
-[ -f 001_MelnotroDxpAppServerReportsManag/src/bin/ReportsManagement.dll ] || dotnet build Melnotro.slnx
+[ -f 003_MelnotroDxpAppServerShell/src/bin/Shell.dll ] && [ -f 001_MelnotroDxpAppServerReportsManag/src/bin/ReportsManagement.dll ] ||
+  dotnet build Melnotro.slnx
 
 bash .ci/firebird.sh
 # the Reports Management database, when it is missing

@@ -62,8 +62,7 @@ namespace Melnotro.Sdk.DxpAppServer.IDSServiceProxy
 
 		internal static string[] FindEntry(string kind, string id)
 		{
-			return ReadLines().Select(l => l.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries))
-							  .FirstOrDefault(e => e.Length > 1 && e[0] == kind && e[1] == id);
+			return ReadLines().Select(Fields).FirstOrDefault(e => e.Length > 1 && e[0] == kind && e[1] == id);
 		}
 
 		internal static void RemoveSession(string sessionId)
@@ -71,8 +70,13 @@ namespace Melnotro.Sdk.DxpAppServer.IDSServiceProxy
 			lock (StoreLock)
 			{
 				var lines = ReadLines();
-				File.WriteAllLines(StorePath, lines.Where(l => !l.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries).Take(2).SequenceEqual(new[] { "session", sessionId })));
+				File.WriteAllLines(StorePath, lines.Where(l => !Fields(l).Take(2).SequenceEqual(new[] { "session", sessionId })));
 			}
+		}
+
+		private static string[] Fields(string line)
+		{
+			return line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		private static string[] ReadLines()
