@@ -155,8 +155,8 @@ namespace Melnotro.NetConfiguration
 
         /// <summary>
         /// Finds the binding collection by its element name, for example "basicHttpBinding", then
-        /// the named configuration inside it. Returns null if either is absent, including an
-        /// endpoint with no bindingConfiguration attribute.
+        /// the named configuration inside it. An endpoint with no bindingConfiguration attribute
+        /// gets the binding with its defaults. Returns null if either is absent.
         /// </summary>
         private static Binding ResolveBinding(string bindingName, string bindingConfiguration)
         {
@@ -166,6 +166,10 @@ namespace Melnotro.NetConfiguration
             {
                 if (bce.BindingName == bindingName)
                 {
+                    if (string.IsNullOrEmpty(bindingConfiguration))
+                    {
+                        return (Binding)Activator.CreateInstance(bce.BindingType);
+                    }
                     foreach (IBindingConfigurationElement be in bce.ConfiguredBindings)
                     {
                         if (be.Name == bindingConfiguration)
@@ -212,13 +216,15 @@ namespace Melnotro.NetConfiguration
                 {
                     throw new ConfigurationErrorsException("Config appSettings declaration invalid");
                 }
-                _appSettings = new NameValueCollection();
+                // Filled before it is shared, so a concurrent first read never sees it half built.
+                var appSettings = new NameValueCollection();
                 foreach (KeyValueConfigurationElement keyValueElement in appSettingsSection.Settings)
                 {
                     // NameValueCollection.Add appends. A key that occurs twice yields a
                     // comma-joined value such as "a,b".
-                    _appSettings.Add(keyValueElement.Key, keyValueElement.Value);
+                    appSettings.Add(keyValueElement.Key, keyValueElement.Value);
                 }
+                _appSettings = appSettings;
             }
 
 

@@ -82,16 +82,29 @@ namespace Configuration.Tests
             var config = AppsServerConfigWrapper.Instance;
             // The file's time stamp must come after the last load.
             Thread.Sleep(50);
+            var original = File.ReadAllText(BesideAssembly);
+            File.WriteAllText(BesideAssembly, original.Replace("/tmp/melnotro/vault\n", "/tmp/melnotro/väult\n"));
+            try
+            {
+                config.SetSystemUser(user, "0cc175b9c0f1b6a831c399e269772661");
 
-            config.SetSystemUser(user, "0cc175b9c0f1b6a831c399e269772661");
-
-            Assert.Equal(user, AppsServerConfigWrapper.Instance.SystemUserName);
-            Assert.Equal("0cc175b9c0f1b6a831c399e269772661", AppsServerConfigWrapper.Instance.SystemUserPassword);
+                Assert.Equal(user, AppsServerConfigWrapper.Instance.SystemUserName);
+                Assert.Equal("0cc175b9c0f1b6a831c399e269772661", AppsServerConfigWrapper.Instance.SystemUserPassword);
+                // the other settings are written back as they were read
+                Assert.Equal("/tmp/melnotro/väult", AppsServerConfigWrapper.Instance.RootFolder);
+            }
+            finally
+            {
+                File.WriteAllText(BesideAssembly, original);
+            }
         }
 
         [Fact]
-        public void SetSystemUserWritesIntoRegistryInstallPath()
+        public void SetSystemUserWritesTheLoadedFileWhenTheRegistryNamesAnother()
         {
+            var user = "user" + Guid.NewGuid().ToString("N");
+            var config = AppsServerConfigWrapper.Instance;
+            Thread.Sleep(50);
             var installPath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             var iniPath = Path.Combine(installPath, "LocalVault.ini");
             File.WriteAllText(iniPath, "[General]\nDataPath=/tmp\n");
@@ -105,9 +118,10 @@ namespace Configuration.Tests
                 }
                 try
                 {
-                    AppsServerConfigWrapper.Instance.SetSystemUser("registryuser", "md5");
+                    config.SetSystemUser(user, "md5");
 
-                    Assert.Equal("registryuser", new AppsServerConfig(iniPath).SystemUserName);
+                    Assert.Equal(user, AppsServerConfigWrapper.Instance.SystemUserName);
+                    Assert.Equal(string.Empty, new AppsServerConfig(iniPath).SystemUserName);
                 }
                 finally
                 {

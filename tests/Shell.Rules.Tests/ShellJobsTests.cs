@@ -94,10 +94,10 @@ namespace Shell.Rules.Tests
 			Assert.Contains("Error 404", page);
 			Assert.Contains("Stack Trace", page);
 
-			// The resource route without a file name fails with a NullReferenceException.
-			response = Get("Shell", ajax: true);
+			// The error page asked for without its status code fails with an ArgumentException.
+			response = Get("Error", ajax: true);
 			Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
-			Assert.Equal("Object reference not set to an instance of an object", response.Content.ReadAsStringAsync().Result);
+			Assert.StartsWith("The parameters dictionary contains a null entry for parameter 'statusCode'", response.Content.ReadAsStringAsync().Result);
 		}
 	}
 }

@@ -82,6 +82,11 @@ namespace Shell.Rules.Tests
 			request.Cookies.Set(new HttpCookie(IDSUtils.SessionCookieName, "s-bob"));
 
 			Assert.Equal("bob", SessionManager.IdsLoginResult.User.UserId);
+
+			// logged out: the cached result is dropped
+			request.Cookies.Remove(IDSUtils.SessionCookieName);
+
+			Assert.Null(SessionManager.IdsLoginResult);
 		}
 
 		[Theory]

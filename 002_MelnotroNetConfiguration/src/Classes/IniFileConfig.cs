@@ -229,16 +229,15 @@ namespace Melnotro.NetConfiguration.Classes
         }
 
         /// <summary>
-        /// Uses the registry-aware path lookup, which can resolve to a different file than the one
-        /// loaded through IniFilePath in this class.
+        /// Writes the file that Reload reads.
         /// </summary>
         public override void SetSystemUser(string userName, string passwordMd5)
         {
-            var iniFilePath = IniFileHelpers.IniFilePath();
+            var iniFilePath = IniFilePath();
             var parser = new FileIniDataParser();
             // Re-reads the file so that other settings are kept when it is written back; the
             // General section has to exist already or the indexer fails.
-            var saveData = parser.ReadFile(iniFilePath);
+            var saveData = parser.ReadFile(iniFilePath, Encoding.UTF8);
             saveData[GeneralSection]["SystemUserName"] = userName;
             saveData[GeneralSection]["SystemUserPassword"] = passwordMd5;
             // The in-memory properties are not updated, so the new user shows up only after the

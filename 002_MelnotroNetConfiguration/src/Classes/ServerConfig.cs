@@ -129,6 +129,7 @@ namespace Melnotro.NetConfiguration.Classes
             EdsServiceUrl = string.Empty;
             SearchServiceUrl = string.Empty;
             VaultServiceUrl = string.Empty;
+            VaultInstallServiceUrl = string.Empty;
             CatalogServerUrl = string.Empty;
             TC2ServiceUrl = string.Empty;
             TC2ConsoleUrl = string.Empty;
@@ -157,6 +158,9 @@ namespace Melnotro.NetConfiguration.Classes
             PaymentsAdServiceUrl = string.Empty;
             LDAPSynchronizationURL = string.Empty;
             MCADCSServiceUrl = string.Empty;
+            ReportsManagementUrl = string.Empty;
+            TasksServiceUrl = string.Empty;
+            NotificationsServiceUrl = string.Empty;
             SendMailEnabled = string.Empty;
             EmailFrom = string.Empty;
             SendMailWith = string.Empty;

@@ -8,7 +8,8 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 	{
 		/// <summary>
 		/// The cached login result is refetched when it is missing or when its session id differs
-		/// from the current user's, for example after a new login in the same browser session.
+		/// from the current user's, for example after a new login in the same browser session, or
+		/// when there is no current user any more, which gives null.
 		/// </summary>
 		public static IDSLoginResult IdsLoginResult
 		{
@@ -23,7 +24,7 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 				else
 				{
 					var curUser = IDSUtils.CurrentUser();
-					if (loginResult.SessionId != curUser.SessionID)
+					if (curUser == null || loginResult.SessionId != curUser.SessionID)
 					{
 						loginResult = ShellUtils.GetIdsLoginResultForCurrentUser();
 						HttpContext.Current.Session["Shell_IdsLoginResult"] = loginResult;

@@ -10,9 +10,9 @@ namespace Melnotro.DxpAppServer.Shell.Controllers
 		{
 			string contentType;
 			string strFileExtension = string.Empty;
-			// The extension is matched case-insensitively. A missing or unknown extension, or a
-			// missing resource, returns null, which MVC runs as an empty result.
-			var lastDot = file.LastIndexOf('.');
+			// The extension is matched case-insensitively. A missing file name, a missing or unknown
+			// extension, or a missing resource, returns null, which MVC runs as an empty result.
+			var lastDot = file?.LastIndexOf('.') ?? -1;
 			if (lastDot > -1)
 			{
 				strFileExtension = file.Substring(lastDot + 1);
@@ -38,7 +38,7 @@ namespace Melnotro.DxpAppServer.Shell.Controllers
 				case "EOT":
 				case "TTF":
 				case "WOFF":
-					contentType = " font/opentype";
+					contentType = "font/opentype";
 					break;
 				default:
 					return null;

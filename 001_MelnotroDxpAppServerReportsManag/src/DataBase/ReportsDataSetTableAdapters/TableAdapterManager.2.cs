@@ -146,16 +146,6 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            // ALU_ITEM rows are deleted here, before ALU_ITEMLINK and the item revision tables.
-            // Keep this relative order if blocks are added or moved.
-            if ((this._aLU_ITEMTableAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEM.Select(null, null, global::System.Data.DataViewRowState.Deleted);
-                if (((updatedRows != null) 
-                            && (0 < updatedRows.Length))) {
-                    result = (result + this._aLU_ITEMTableAdapter.Update(updatedRows));
-                    allChangedRows.AddRange(updatedRows);
-                }
-            }
             if ((this._aLU_ITEMLINKTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMLINK.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
@@ -188,8 +178,24 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            // ALU_ITEMREVISION sits between its link parameter table and its link table. The order
-            // is kept as written.
+            if ((this._aLU_ITEMREVISIONLINKTableAdapter != null)) {
+                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMREVISIONLINK.Select(null, null, global::System.Data.DataViewRowState.Deleted);
+                if (((updatedRows != null) 
+                            && (0 < updatedRows.Length))) {
+                    result = (result + this._aLU_ITEMREVISIONLINKTableAdapter.Update(updatedRows));
+                    allChangedRows.AddRange(updatedRows);
+                }
+            }
+            if ((this._aLU_ITEMREVISIONPARAMETERTableAdapter != null)) {
+                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMREVISIONPARAMETER.Select(null, null, global::System.Data.DataViewRowState.Deleted);
+                if (((updatedRows != null) 
+                            && (0 < updatedRows.Length))) {
+                    result = (result + this._aLU_ITEMREVISIONPARAMETERTableAdapter.Update(updatedRows));
+                    allChangedRows.AddRange(updatedRows);
+                }
+            }
+            // Item rows go after the links and revisions that refer to them, and revision rows after
+            // their links and parameters.
             if ((this._aLU_ITEMREVISIONTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMREVISION.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
@@ -198,11 +204,11 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            if ((this._aLU_ITEMREVISIONLINKTableAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMREVISIONLINK.Select(null, null, global::System.Data.DataViewRowState.Deleted);
+            if ((this._aLU_ITEMTableAdapter != null)) {
+                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEM.Select(null, null, global::System.Data.DataViewRowState.Deleted);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
-                    result = (result + this._aLU_ITEMREVISIONLINKTableAdapter.Update(updatedRows));
+                    result = (result + this._aLU_ITEMTableAdapter.Update(updatedRows));
                     allChangedRows.AddRange(updatedRows);
                 }
             }
@@ -566,14 +572,6 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
                     result = (result + this._iDS_DEPLOYEDAPPTableAdapter.Update(updatedRows));
-                    allChangedRows.AddRange(updatedRows);
-                }
-            }
-            if ((this._aLU_ITEMREVISIONPARAMETERTableAdapter != null)) {
-                global::System.Data.DataRow[] updatedRows = dataSet.ALU_ITEMREVISIONPARAMETER.Select(null, null, global::System.Data.DataViewRowState.Deleted);
-                if (((updatedRows != null) 
-                            && (0 < updatedRows.Length))) {
-                    result = (result + this._aLU_ITEMREVISIONPARAMETERTableAdapter.Update(updatedRows));
                     allChangedRows.AddRange(updatedRows);
                 }
             }

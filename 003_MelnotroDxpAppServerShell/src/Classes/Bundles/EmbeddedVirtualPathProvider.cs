@@ -80,8 +80,11 @@ namespace Melnotro.DxpAppServer.Shell.Classes.Bundles
 		/// </summary>
 		private bool ResourceExists(string virtualPath)
 		{
-			// Existence is tested by opening the manifest resource stream.
-			return BundleManager.GetResourceStream(virtualPath) != null;
+			// Existence is tested by opening the manifest resource stream, which is closed again.
+			using (var stream = BundleManager.GetResourceStream(virtualPath))
+			{
+				return stream != null;
+			}
 		}
 
 		/// <summary>
