@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using static Melnotro.NetConfiguration.Utils.Extensions;
+using Melnotro.NetConfiguration.Utils;
 
 namespace Melnotro.NetConfiguration.Classes
 {
