@@ -141,7 +141,7 @@ namespace Melnotro.NetConfiguration
             {
                 // The exact type match excludes subclasses, so each source is found only by its
                 // own concrete type.
-                return (AmazonConfig)sourceConfigurationList.FirstOrDefault(lambdaConfiguration => lambdaConfiguration.GetType() == typeof(AmazonConfig));
+                return (AmazonConfig)sourceConfigurationList.FirstOrDefault(sourceConfiguration => sourceConfiguration.GetType() == typeof(AmazonConfig));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Melnotro.NetConfiguration
         {
             get
             {
-                return (LocalConfig)sourceConfigurationList.FirstOrDefault(lambdaConfiguration => lambdaConfiguration.GetType() == typeof(LocalConfig));
+                return (LocalConfig)sourceConfigurationList.FirstOrDefault(sourceConfiguration => sourceConfiguration.GetType() == typeof(LocalConfig));
             }
         }
 
@@ -194,9 +194,9 @@ namespace Melnotro.NetConfiguration
         /// </summary>
         private static Configuration LoadConfiguration()
         {
-           foreach (var lambdaConfiguration in MelnotroConfigurationManager.sourceConfigurationList)
+           foreach (var sourceConfiguration in MelnotroConfigurationManager.sourceConfigurationList)
            {
-               var config = lambdaConfiguration.LoadConfiguration();
+               var config = sourceConfiguration.LoadConfiguration();
                if (config != null)
                {
                    return config;
