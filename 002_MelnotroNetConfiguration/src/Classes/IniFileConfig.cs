@@ -333,8 +333,8 @@ namespace Melnotro.NetConfiguration.Classes
             // Lets several processes append to the same daily file.
             logfile.ConcurrentWrites = true;
             config.AddTarget("logfile", logfile);
-            NLog.Config.LoggingRule rule2 = new NLog.Config.LoggingRule("*", minLevel, logfile);
-            config.LoggingRules.Add(rule2);
+            NLog.Config.LoggingRule rule = new NLog.Config.LoggingRule("*", minLevel, logfile);
+            config.LoggingRules.Add(rule);
             LogManager.Configuration = config;
             LogManager.ReconfigExistingLoggers();
         }
