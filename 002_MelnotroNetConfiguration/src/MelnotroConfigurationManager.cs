@@ -174,12 +174,11 @@ namespace Melnotro.NetConfiguration
                     {
                         if (be.Name == bindingConfiguration)
                         {
-                            IBindingConfigurationElement config = be;
                             // The binding is instantiated from the collection's BindingType, and
                             // the configuration element then copies its settings onto it.
                             Binding binding = (Binding)Activator.CreateInstance(bce.BindingType);
-                            binding.Name = config.Name;
-                            config.ApplyConfiguration(binding);
+                            binding.Name = be.Name;
+                            be.ApplyConfiguration(binding);
                             return binding;
                         }
                     }

@@ -295,8 +295,7 @@ namespace Melnotro.NetConfiguration.Classes
             string[] pathElements = new string[subFolders.Length + 1];
             pathElements[0] = DataPath;
             subFolders.CopyTo(pathElements, 1);
-            string path = Path.Combine(pathElements);
-            return path;
+            return Path.Combine(pathElements);
         }
     }
 }

@@ -200,8 +200,7 @@ namespace Melnotro.NetConfiguration.SourceConfig
                                        ExeConfigFilename=file.FileName
                                    };
 
-                    var config = ConfigurationManager.OpenMappedExeConfiguration(configMap, ConfigurationUserLevel.None);
-                    return config;
+                    return ConfigurationManager.OpenMappedExeConfiguration(configMap, ConfigurationUserLevel.None);
                 }
                 catch (AmazonS3Exception e)
                 {

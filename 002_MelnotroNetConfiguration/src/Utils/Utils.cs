@@ -45,8 +45,7 @@ namespace Melnotro.NetConfiguration.Utils
                 ExeConfigFilename = resultPath
             };
 
-            var config=ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            return config;
+            return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
         }
 
         /// <summary>
@@ -62,8 +61,7 @@ namespace Melnotro.NetConfiguration.Utils
                 ExeConfigFilename = resultPath
             };
 
-            var config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            return config;
+            return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
         }
     }
 }
