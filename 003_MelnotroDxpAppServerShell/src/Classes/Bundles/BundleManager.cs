@@ -42,20 +42,20 @@ namespace Melnotro.DxpAppServer.Shell.Classes.Bundles
 		/// Misses are cached as null too, so an assembly loaded after its first lookup stays not
 		/// found. SingleOrDefault throws if two loaded assemblies share the name.
 		/// </summary>
-		private static bool TryFindAssembly(string assemblyName, out Assembly t)
+		private static bool TryFindAssembly(string assemblyName, out Assembly assembly)
 		{
 			lock (assemblyCache)
 			{
-				if (!assemblyCache.TryGetValue(assemblyName, out t))
+				if (!assemblyCache.TryGetValue(assemblyName, out assembly))
 				{
 					var assemblies = AppDomain.CurrentDomain.GetAssemblies();
-					t =
+					assembly =
 						assemblies.SingleOrDefault(
 							a =>
 							a.GetName().Name == assemblyName);
-					assemblyCache[assemblyName] = t;
+					assemblyCache[assemblyName] = assembly;
 				}
-				return t != null;
+				return assembly != null;
 			}
 		}
 
@@ -86,14 +86,13 @@ namespace Melnotro.DxpAppServer.Shell.Classes.Bundles
 		
 		private static Stream GetResourceStreamByVirtualPath(string virtualPath, string dllName, string replacePart, string nameSpace)
 		{
-			Assembly t;
-			if (TryFindAssembly(dllName, out t))
+			Assembly assembly;
+			if (TryFindAssembly(dllName, out assembly))
 			{
 				// "~/Shell/Scripts.shell.js" becomes
 				// "Melnotro.DxpAppServer.Shell.Scripts.shell.js". A missing resource yields null.
 				var resourceName = virtualPath.Replace(replacePart, nameSpace);
-				var resourceStream = t.GetManifestResourceStream(resourceName);
-				return resourceStream;
+				return assembly.GetManifestResourceStream(resourceName);
 			}
 			
 			return null;
