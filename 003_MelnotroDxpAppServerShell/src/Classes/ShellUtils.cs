@@ -70,8 +70,8 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 			{
 				for (int j = 0; j < loginResult.User.Groups.Count(); j++)
 				{
-					var group = loginResult.User.Groups[j].FirstOrDefault(p => p.Name == "Name");
-					if (group != null && group.Value == "Administrators")
+					var groupName = loginResult.User.Groups[j].FirstOrDefault(p => p.Name == "Name");
+					if (groupName != null && groupName.Value == "Administrators")
 					{
 						return true;
 					}
@@ -83,11 +83,11 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 
 		public static string GetCurrentUserId()
 		{
-			var currentUser = SessionManager.IdsLoginResult;
+			var loginResult = SessionManager.IdsLoginResult;
 
-			if (currentUser != null)
+			if (loginResult != null)
 			{
-				return currentUser.User.UserId;
+				return loginResult.User.UserId;
 			}
 
 			return string.Empty;
@@ -161,9 +161,9 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 
 		public static string ReplaceLocalhostInUrl(string url)
 		{
-			var requestUrl = HttpContext.Current.Request.Url.Host;
+			var requestHost = HttpContext.Current.Request.Url.Host;
 			// Every "localhost" occurrence is replaced, including any in the path or query.
-			return url.Replace("localhost", requestUrl);
+			return url.Replace("localhost", requestHost);
 		}
 
 		public static string SetUrlHostToRequestedHostName(string value)
@@ -173,9 +173,9 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 				return string.Empty;
 			}
 			// Takes the text before the first ':', so "appserver:9780" becomes "appserver".
-			var localUrl = AppsServerConfigWrapper.Instance.WebServiceUrl.Split(':')[0];
-			var requestUrl = HttpContext.Current.Request.Url.Host;
-			return value.Replace("localhost", requestUrl).Replace(localUrl, requestUrl);
+			var webServiceHost = AppsServerConfigWrapper.Instance.WebServiceUrl.Split(':')[0];
+			var requestHost = HttpContext.Current.Request.Url.Host;
+			return value.Replace("localhost", requestHost).Replace(webServiceHost, requestHost);
 		}
 
 		/// <summary>
@@ -233,9 +233,9 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 
 		public static string GetBrowserNotSupportedUrl()
 		{
-			var uriBuilder = new Uri(GetShellUrl());
+			var shellUri = new Uri(GetShellUrl());
 			// Appends "/Account/OldBrowser" to the shell URL built for this request.
-			return string.Format("{0}/{1}", uriBuilder.ToString(), "Account/OldBrowser");
+			return string.Format("{0}/{1}", shellUri.ToString(), "Account/OldBrowser");
 		}
 	}
 }
