@@ -22,8 +22,7 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 
 			if (htmlHelper.ViewData.ModelState.ContainsKey(string.Empty))
 			{
-				var val = new { @class = "alert alert-danger" };
-				retValue = htmlHelper.ValidationSummary(excludePropertyErrors, message, val);
+				retValue = htmlHelper.ValidationSummary(excludePropertyErrors, message, new { @class = "alert alert-danger" });
 			}
 
 			return retValue;

@@ -130,8 +130,7 @@ namespace Melnotro.DxpAppServer.Shell.Classes
 			var curUser = IDSUtils.CurrentUser();
 			if (curUser != null)
 			{
-				var loginResult = IDSUtils.CurrentProvider().IDSClient.ValidateSession(IDSUtils.CurrentUser().SessionID, System.Web.HttpContext.Current.Request.UserHostAddress);
-				return loginResult;
+				return IDSUtils.CurrentProvider().IDSClient.ValidateSession(IDSUtils.CurrentUser().SessionID, System.Web.HttpContext.Current.Request.UserHostAddress);
 			}
 
 			return null;

@@ -18,7 +18,7 @@ namespace Melnotro.DxpAppServer.Shell.Controllers
 				strFileExtension = file.Substring(lastDot + 1);
 			}
 
-			switch ((strFileExtension).ToUpperInvariant())
+			switch (strFileExtension.ToUpperInvariant())
 			{
 				case "JS":
 					contentType = "text/javascript";
