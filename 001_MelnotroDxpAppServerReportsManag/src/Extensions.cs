@@ -10,7 +10,7 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models
             var serverConfig = AppsServerConfigWrapper.Instance;
             // For Firebird the table is placed under the configured user name in upper case; other
             // database types keep the default schema.
-            if((DatabaseType)serverConfig.DbType == DatabaseType.Firebird)
+            if(serverConfig.DbType == DatabaseType.Firebird)
                 konfiguration.ToTable(tblName, serverConfig.DbUserName.ToUpper());
             else
                 konfiguration.ToTable(tblName);
