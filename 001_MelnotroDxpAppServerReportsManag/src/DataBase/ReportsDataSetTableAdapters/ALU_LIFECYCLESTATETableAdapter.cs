@@ -506,7 +506,7 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                 throw new global::System.ArgumentNullException("Original_GUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((object)(Original_GUID));
+                this.Adapter.DeleteCommand.Parameters[0].Value = Original_GUID;
             }
             // The state is recorded before opening so that the finally block closes only a
             // connection this method opened itself. A connection the caller opened, for instance
@@ -542,78 +542,78 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                 throw new global::System.ArgumentNullException("GUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[0])).Value = ((object)(GUID));
+                this.Adapter.InsertCommand.Parameters[0].Value = GUID;
             }
             if ((HRID == null)) {
                 throw new global::System.ArgumentNullException("HRID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[1])).Value = ((object)(HRID));
+                this.Adapter.InsertCommand.Parameters[1].Value = HRID;
             }
             if ((CREATEDBYGUID == null)) {
                 throw new global::System.ArgumentNullException("CREATEDBYGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[2])).Value = ((object)(CREATEDBYGUID));
+                this.Adapter.InsertCommand.Parameters[2].Value = CREATEDBYGUID;
             }
             if ((LASTMODIFIEDBYGUID == null)) {
                 throw new global::System.ArgumentNullException("LASTMODIFIEDBYGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[3])).Value = ((object)(LASTMODIFIEDBYGUID));
+                this.Adapter.InsertCommand.Parameters[3].Value = LASTMODIFIEDBYGUID;
             }
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[4])).Value = ((object)(CREATEDAT));
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[5])).Value = ((object)(LASTMODIFIEDAT));
+            this.Adapter.InsertCommand.Parameters[4].Value = CREATEDAT;
+            this.Adapter.InsertCommand.Parameters[5].Value = LASTMODIFIEDAT;
             // DESCRIPTION is the only string argument allowed to be null, and it is sent as DBNull
             // so the column is stored as NULL.
             if ((DESCRIPTION == null)) {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.InsertCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[6])).Value = ((object)(DESCRIPTION));
+                this.Adapter.InsertCommand.Parameters[6].Value = DESCRIPTION;
             }
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[7])).Value = ((object)(STATEINDEX));
+            this.Adapter.InsertCommand.Parameters[7].Value = STATEINDEX;
             if ((LIFECYCLESTAGEGUID == null)) {
                 throw new global::System.ArgumentNullException("LIFECYCLESTAGEGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[8])).Value = ((object)(LIFECYCLESTAGEGUID));
+                this.Adapter.InsertCommand.Parameters[8].Value = LIFECYCLESTAGEGUID;
             }
             if ((LIFECYCLEDEFINITIONGUID == null)) {
                 throw new global::System.ArgumentNullException("LIFECYCLEDEFINITIONGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[9])).Value = ((object)(LIFECYCLEDEFINITIONGUID));
+                this.Adapter.InsertCommand.Parameters[9].Value = LIFECYCLEDEFINITIONGUID;
             }
             if ((ISINITIALSTATE == null)) {
                 throw new global::System.ArgumentNullException("ISINITIALSTATE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[10])).Value = ((object)(ISINITIALSTATE));
+                this.Adapter.InsertCommand.Parameters[10].Value = ISINITIALSTATE;
             }
             if ((COLOR == null)) {
                 throw new global::System.ArgumentNullException("COLOR");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((object)(COLOR));
+                this.Adapter.InsertCommand.Parameters[11].Value = COLOR;
             }
             if ((TEXTCOLOR == null)) {
                 throw new global::System.ArgumentNullException("TEXTCOLOR");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[12])).Value = ((object)(TEXTCOLOR));
+                this.Adapter.InsertCommand.Parameters[12].Value = TEXTCOLOR;
             }
             if ((ISVISIBLE == null)) {
                 throw new global::System.ArgumentNullException("ISVISIBLE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[13])).Value = ((object)(ISVISIBLE));
+                this.Adapter.InsertCommand.Parameters[13].Value = ISVISIBLE;
             }
             if ((ISAPPLICABLE == null)) {
                 throw new global::System.ArgumentNullException("ISAPPLICABLE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[14])).Value = ((object)(ISAPPLICABLE));
+                this.Adapter.InsertCommand.Parameters[14].Value = ISAPPLICABLE;
             }
             // As in Delete, the connection is closed afterwards only if it was closed before the
             // call.
@@ -646,83 +646,83 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
                 throw new global::System.ArgumentNullException("GUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[0])).Value = ((object)(GUID));
+                this.Adapter.UpdateCommand.Parameters[0].Value = GUID;
             }
             if ((HRID == null)) {
                 throw new global::System.ArgumentNullException("HRID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[1])).Value = ((object)(HRID));
+                this.Adapter.UpdateCommand.Parameters[1].Value = HRID;
             }
             if ((CREATEDBYGUID == null)) {
                 throw new global::System.ArgumentNullException("CREATEDBYGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[2])).Value = ((object)(CREATEDBYGUID));
+                this.Adapter.UpdateCommand.Parameters[2].Value = CREATEDBYGUID;
             }
             if ((LASTMODIFIEDBYGUID == null)) {
                 throw new global::System.ArgumentNullException("LASTMODIFIEDBYGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[3])).Value = ((object)(LASTMODIFIEDBYGUID));
+                this.Adapter.UpdateCommand.Parameters[3].Value = LASTMODIFIEDBYGUID;
             }
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[4])).Value = ((object)(CREATEDAT));
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[5])).Value = ((object)(LASTMODIFIEDAT));
+            this.Adapter.UpdateCommand.Parameters[4].Value = CREATEDAT;
+            this.Adapter.UpdateCommand.Parameters[5].Value = LASTMODIFIEDAT;
             if ((DESCRIPTION == null)) {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((object)(global::System.DBNull.Value));
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[6])).Value = ((object)(DESCRIPTION));
+                this.Adapter.UpdateCommand.Parameters[6].Value = DESCRIPTION;
             }
-            ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[7])).Value = ((object)(STATEINDEX));
+            this.Adapter.UpdateCommand.Parameters[7].Value = STATEINDEX;
             if ((LIFECYCLESTAGEGUID == null)) {
                 throw new global::System.ArgumentNullException("LIFECYCLESTAGEGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[8])).Value = ((object)(LIFECYCLESTAGEGUID));
+                this.Adapter.UpdateCommand.Parameters[8].Value = LIFECYCLESTAGEGUID;
             }
             if ((LIFECYCLEDEFINITIONGUID == null)) {
                 throw new global::System.ArgumentNullException("LIFECYCLEDEFINITIONGUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[9])).Value = ((object)(LIFECYCLEDEFINITIONGUID));
+                this.Adapter.UpdateCommand.Parameters[9].Value = LIFECYCLEDEFINITIONGUID;
             }
             if ((ISINITIALSTATE == null)) {
                 throw new global::System.ArgumentNullException("ISINITIALSTATE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[10])).Value = ((object)(ISINITIALSTATE));
+                this.Adapter.UpdateCommand.Parameters[10].Value = ISINITIALSTATE;
             }
             if ((COLOR == null)) {
                 throw new global::System.ArgumentNullException("COLOR");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[11])).Value = ((object)(COLOR));
+                this.Adapter.UpdateCommand.Parameters[11].Value = COLOR;
             }
             if ((TEXTCOLOR == null)) {
                 throw new global::System.ArgumentNullException("TEXTCOLOR");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((object)(TEXTCOLOR));
+                this.Adapter.UpdateCommand.Parameters[12].Value = TEXTCOLOR;
             }
             if ((ISVISIBLE == null)) {
                 throw new global::System.ArgumentNullException("ISVISIBLE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[13])).Value = ((object)(ISVISIBLE));
+                this.Adapter.UpdateCommand.Parameters[13].Value = ISVISIBLE;
             }
             if ((ISAPPLICABLE == null)) {
                 throw new global::System.ArgumentNullException("ISAPPLICABLE");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[14])).Value = ((object)(ISAPPLICABLE));
+                this.Adapter.UpdateCommand.Parameters[14].Value = ISAPPLICABLE;
             }
             // Original_GUID goes to Parameters[15], the last parameter added in InitAdapter.
             if ((Original_GUID == null)) {
                 throw new global::System.ArgumentNullException("Original_GUID");
             }
             else {
-                ((FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[15])).Value = ((object)(Original_GUID));
+                this.Adapter.UpdateCommand.Parameters[15].Value = Original_GUID;
             }
             global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
