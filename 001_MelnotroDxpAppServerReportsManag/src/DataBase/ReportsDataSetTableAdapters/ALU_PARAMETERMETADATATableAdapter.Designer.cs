@@ -396,19 +396,19 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
             else {
                 ((global::FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((string)(Original_GUID));
             }
-            global::System.Data.ConnectionState previousConnectionState = ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.DeleteCommand.Connection)).State;
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
 
             if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.DeleteCommand.Connection)).Open();
+                this.Adapter.DeleteCommand.Connection.Open();
             }
             try {
-                int returnValue = ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this.Adapter.DeleteCommand)).ExecuteNonQuery();
+                int returnValue = this.Adapter.DeleteCommand.ExecuteNonQuery();
                 return returnValue;
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.DeleteCommand.Connection)).Close();
+                    this.Adapter.DeleteCommand.Connection.Close();
                 }
             }
         }
@@ -482,19 +482,19 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
             else {
                 ((global::FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.InsertCommand.Parameters[11])).Value = ((string)(SCOPEGUID));
             }
-            global::System.Data.ConnectionState previousConnectionState = ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.InsertCommand.Connection)).State;
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.InsertCommand.Connection.State;
 
             if (((this.Adapter.InsertCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.InsertCommand.Connection)).Open();
+                this.Adapter.InsertCommand.Connection.Open();
             }
             try {
-                int returnValue = ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this.Adapter.InsertCommand)).ExecuteNonQuery();
+                int returnValue = this.Adapter.InsertCommand.ExecuteNonQuery();
                 return returnValue;
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.InsertCommand.Connection)).Close();
+                    this.Adapter.InsertCommand.Connection.Close();
                 }
             }
         }
@@ -574,19 +574,19 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Models.DataBase.ReportsDataSet
             else {
                 ((global::FirebirdSql.Data.FirebirdClient.FbParameter)(this.Adapter.UpdateCommand.Parameters[12])).Value = ((string)(Original_GUID));
             }
-            global::System.Data.ConnectionState previousConnectionState = ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.UpdateCommand.Connection)).State;
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
 
             if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                         != global::System.Data.ConnectionState.Open)) {
-                ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.UpdateCommand.Connection)).Open();
+                this.Adapter.UpdateCommand.Connection.Open();
             }
             try {
-                int returnValue = ((global::FirebirdSql.Data.FirebirdClient.FbCommand)(this.Adapter.UpdateCommand)).ExecuteNonQuery();
+                int returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
                 return returnValue;
             }
             finally {
                 if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                    ((global::FirebirdSql.Data.FirebirdClient.FbConnection)(this.Adapter.UpdateCommand.Connection)).Close();
+                    this.Adapter.UpdateCommand.Connection.Close();
                 }
             }
         }
