@@ -22,7 +22,7 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Controllers.Api
             {
                 // HRID is the report name and also the file name, so a duplicate would overwrite
                 // another report's template file.
-                if (db.TBL_REPORTS.Any(lambdaReport => lambdaReport.HRID == model.HRID))
+                if (db.TBL_REPORTS.Any(r => r.HRID == model.HRID))
                     throw new MelnotroWebException(System.Net.HttpStatusCode.Conflict,
                         "Report with the same name already exists.");
 
@@ -43,7 +43,7 @@ namespace Melnotro.DxpAppServer.ReportsManagement.Controllers.Api
             using (var db = new VaultDBContext(DBConfig.GetConnection(), true))
             {
                 // The id is the report's GUID, not its name.
-                var report = db.TBL_REPORTS.FirstOrDefault(lambdaReport => lambdaReport.GUID == id);
+                var report = db.TBL_REPORTS.FirstOrDefault(r => r.GUID == id);
 
                 if (report == null)
                     throw new MelnotroWebException(System.Net.HttpStatusCode.NotFound, "Failed to delete report. No report was found.");
